@@ -54,18 +54,19 @@ namespace GW521_Tester
             listvSituatorComm.Columns[0].Width = listvSituatorComm.Width - 4 - SystemInformation.VerticalScrollBarWidth;
             listvWebhookComm.Columns[0].Width = listvWebhookComm.Width - 4 - SystemInformation.VerticalScrollBarWidth;
 
-            reatribui_fontes();
+            if (Type.GetType("Mono.Runtime") == null) /* no Mono (libgdiplus) ficam as fontes Roboto instaladas */
+                reatribui_fontes();
 
             string help_str = Properties.Resources.gw521tester_help;
             string working_directory = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-            working_directory += @"\Intelbras\GW521";
+            working_directory = Path.Combine(working_directory, "Intelbras", "GW521");
 
             if (!Directory.Exists(working_directory))
             {
                 Directory.CreateDirectory(working_directory);
             }
 
-            FileStream fs = new FileStream(working_directory + @"\gw521tester_help.html", FileMode.Create);
+            FileStream fs = new FileStream(Path.Combine(working_directory, "gw521tester_help.html"), FileMode.Create);
             byte[] help_bytes = Encoding.UTF8.GetBytes(help_str);
             fs.Write(help_bytes, 0, help_bytes.Length);
             
@@ -73,7 +74,7 @@ namespace GW521_Tester
             fs.Flush();
             fs.Close();
 
-            helpProvider1.HelpNamespace = working_directory + @"\gw521tester_help.html";
+            helpProvider1.HelpNamespace = Path.Combine(working_directory, "gw521tester_help.html");
         }
 
         private void reatribui_fontes()
