@@ -32,14 +32,9 @@ namespace GW521_Tester
             try
             {
                 /* conecta com espera limitada, atento ao Parar */
+                string falha = "Falha ao conectar em " + ip + ":" + port + ": ";
                 IAsyncResult conexao = cliente.BeginConnect(ip, port, null, null);
-                DateTime limite = DateTime.Now.AddMilliseconds(ESPERA_CONEXAO_MS);
-                while (task_running && !conexao.AsyncWaitHandle.WaitOne(100))
-                {
-                    if (DateTime.Now > limite)
-                        throw new Exception("Falha ao conectar em " + ip + ":" + port + ": sem resposta");
-                }
-                if (!task_running)
+                if (!aguarda(() => conexao.AsyncWaitHandle.WaitOne(100), DateTime.Now.AddMilliseconds(ESPERA_CONEXAO_MS), falha + "sem resposta"))
                     return;
                 try
                 {
@@ -47,7 +42,7 @@ namespace GW521_Tester
                 }
                 catch (SocketException err)
                 {
-                    throw new Exception("Falha ao conectar em " + ip + ":" + port + ": " + err.Message);
+                    throw new Exception(falha + err.Message);
                 }
 
                 fila_listv.push("Conectado", 0);
@@ -116,19 +111,27 @@ namespace GW521_Tester
 
             while (lidos < buffer.Length)
             {
-                if (!task_running)
+                if (!aguarda(() => socket.Poll(100000, SelectMode.SelectRead), limite, "Sem resposta do GW521"))
                     return false;
-                if (DateTime.Now > limite)
-                    throw new Exception("Sem resposta do GW521");
-                if (socket.Poll(100000, SelectMode.SelectRead))
-                {
-                    int n = socket.Receive(buffer, lidos, buffer.Length - lidos, SocketFlags.None);
-                    if (n == 0)
-                        throw new Exception("Conexão encerrada pelo GW521");
-                    lidos += n;
-                }
+                int n = socket.Receive(buffer, lidos, buffer.Length - lidos, SocketFlags.None);
+                if (n == 0)
+                    throw new Exception("Conexão encerrada pelo GW521");
+                lidos += n;
             }
             return true;
+        }
+
+        /* espera pronto() em fatias de 100 ms; false se a task foi cancelada, excecao com a mensagem se passar do limite */
+        private bool aguarda(Func<bool> pronto, DateTime limite, string mensagem)
+        {
+            while (task_running)
+            {
+                if (pronto())
+                    return true;
+                if (DateTime.Now > limite)
+                    throw new Exception(mensagem);
+            }
+            return false;
         }
 
         private static string hex(byte[] dados)
