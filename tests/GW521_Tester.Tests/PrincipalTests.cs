@@ -1,5 +1,7 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using GW521_Tester;
 using Xunit;
@@ -31,6 +33,77 @@ namespace GW521_Tester.Tests
             string texto = File.ReadAllText(ajuda);
             Assert.Contains("Testar Modbus TCP", texto);
             Assert.Contains("/api/gw521/event", texto);
+        }
+
+        [Fact]
+        public void Trocar_de_painel_mostra_so_o_painel_escolhido_com_o_ip_deste_pc()
+        {
+            using (Principal principal = new Principal())
+            {
+                principal.Show();
+                ((Button)principal.Controls.Find("btnTestarWebhook", true)[0]).PerformClick();
+
+                Assert.Equal(new[] { false, false, true }, new[] { principal.Controls.Find("panelModbus", true)[0].Visible,
+                    principal.Controls.Find("panelSituator", true)[0].Visible, principal.Controls.Find("panelWebhook", true)[0].Visible });
+                Assert.Equal(Principal.cWebhook.get_myip() + "/api/gw521/event", principal.Controls.Find("txtWebhookInfoIP", true)[0].Text);
+
+                ((Button)principal.Controls.Find("btnTestarSituator", true)[0]).PerformClick();
+                Assert.Equal(Principal.cSituator.get_myip(), principal.Controls.Find("lbSituatorInfoIp", true)[0].Text);
+                principal.Close();
+            }
+        }
+
+        [Fact]
+        public void Interrogacao_do_modbus_abre_a_mensagem_informacoes_modbus()
+        {
+            string titulo = null;
+            using (Principal principal = new Principal())
+            using (System.Windows.Forms.Timer relogio = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                principal.Show();
+                relogio.Tick += (s, e) =>
+                {
+                    foreach (Form aberto in Application.OpenForms)
+                    {
+                        if (aberto != principal)
+                        {
+                            titulo = aberto.Text;
+                            aberto.Close();
+                            return;
+                        }
+                    }
+                };
+                relogio.Start();
+                ((Button)principal.Controls.Find("btnModbusHelp", true)[0]).PerformClick();
+                relogio.Stop();
+                principal.Close();
+            }
+
+            Assert.Equal("Informações Modbus", titulo);
+        }
+
+        [Fact]
+        public void Ajuda_entrega_a_pagina_gravada_ao_visualizador()
+        {
+            string script = Path.Combine(Path.GetTempPath(), "gw521_visualizador.sh");
+            string saida = Path.Combine(Path.GetTempPath(), "gw521_visualizador.txt");
+            File.Delete(saida);
+            File.WriteAllText(script, "#!/bin/sh\necho \"$1\" > " + saida + "\n");
+            Process.Start("chmod", "+x " + script).WaitForExit();
+            Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", script);
+
+            using (Principal principal = new Principal())
+            {
+                principal.Show();
+                ((Button)principal.Controls.Find("btnHelp", true)[0]).PerformClick();
+                principal.Close();
+            }
+
+            Stopwatch espera = Stopwatch.StartNew();
+            while (!File.Exists(saida) && espera.ElapsedMilliseconds < 5000)
+                Thread.Sleep(50);
+            Assert.Equal(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Intelbras", "GW521", "gw521tester_help.html"),
+                File.ReadAllText(saida).Trim());
         }
 
         [Fact]
