@@ -12,10 +12,11 @@ namespace GW521_Tester.Tests
 {
     public class PrincipalTests
     {
+        private static readonly string ajuda = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Intelbras", "GW521", "gw521tester_help.html");
+
         [Fact]
         public void Iniciar_o_programa_grava_a_ajuda_e_prepara_a_lista_modbus()
         {
-            string ajuda = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Intelbras", "GW521", "gw521tester_help.html");
             if (File.Exists(ajuda))
                 File.Delete(ajuda);
 
@@ -88,7 +89,7 @@ namespace GW521_Tester.Tests
             string script = Path.Combine(Path.GetTempPath(), "gw521_visualizador.sh");
             string saida = Path.Combine(Path.GetTempPath(), "gw521_visualizador.txt");
             File.Delete(saida);
-            File.WriteAllText(script, "#!/bin/sh\necho \"$1\" > " + saida + "\n");
+            File.WriteAllText(script, "#!/bin/sh\necho \"$1\" > " + saida + ".tmp && mv " + saida + ".tmp " + saida + "\n");
             Process.Start("chmod", "+x " + script).WaitForExit();
             Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", script);
 
@@ -102,8 +103,7 @@ namespace GW521_Tester.Tests
             Stopwatch espera = Stopwatch.StartNew();
             while (!File.Exists(saida) && espera.ElapsedMilliseconds < 5000)
                 Thread.Sleep(50);
-            Assert.Equal(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Intelbras", "GW521", "gw521tester_help.html"),
-                File.ReadAllText(saida).Trim());
+            Assert.Equal(ajuda, File.ReadAllText(saida).Trim());
         }
 
         [Fact]
