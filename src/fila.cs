@@ -9,12 +9,16 @@ public class fila_manager
     // Filas para as strings e numeros de linha
     public ConcurrentQueue<string> fila_str = new ConcurrentQueue<string>();
     public ConcurrentQueue<int> fila_int = new ConcurrentQueue<int>();
+    private readonly object trava = new object();
 
     public void push(String texto, int linha)
     {
-        //Adiciona em duas filas
-        fila_str.Enqueue(texto);
-        fila_int.Enqueue(linha);
+        //Adiciona em duas filas, juntas para que pop_line nao pegue a fila de linhas pela metade
+        lock (trava)
+        {
+            fila_str.Enqueue(texto);
+            fila_int.Enqueue(linha);
+        }
     }
 
     public String pop_str()
@@ -32,8 +36,9 @@ public class fila_manager
 
     public Int32 pop_line()
     {
-        // desenfilera um item da fila de numeros de linha
-        if (fila_int.TryDequeue(out int item) != false)
+        // desenfilera um item da fila de numeros de linha, so o da string ja desenfileirada por pop_str
+        lock (trava)
+        if (fila_int.Count > fila_str.Count && fila_int.TryDequeue(out int item) != false)
         {
             return item;
         }

@@ -7,6 +7,7 @@ using System.Drawing.Text;
 using System.IO;
 using System.Net;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -20,6 +21,7 @@ namespace GW521_Tester
         private Task webhook_task_hand;
 
         private PrivateFontCollection fonts = new PrivateFontCollection();
+        private GCHandle font_handle; /* mantem o buffer da fonte fixo enquanto o GDI+ a usa */
 
         #region help-methods
 
@@ -32,13 +34,8 @@ namespace GW521_Tester
             font_stream.Read(buffer, 0, (int)font_stream.Length);
             font_stream.Close();
 
-            unsafe
-            {
-                fixed (byte * pfont = buffer)
-                {
-                    fonts.AddMemoryFont((IntPtr)pfont, buffer.Length);
-                }
-            }
+            font_handle = GCHandle.Alloc(buffer, GCHandleType.Pinned);
+            fonts.AddMemoryFont(font_handle.AddrOfPinnedObject(), buffer.Length);
 
             cWebhook.set_port(8082); //porta default do aplicativo webhook
             InitializeComponent();

@@ -136,5 +136,32 @@ namespace GW521_Tester.Tests
             Assert.Contains("Exceção Modbus: código 02", textos);
             Assert.Equal("Total de Alarmes: 5", esvazia(Principal.fila_listv_modbus)[1]);
         }
+
+        [Fact]
+        public async Task Fila_entrega_cada_texto_com_sua_linha_enquanto_a_task_enfileira()
+        {
+            /* como o timerModbus_Tick: pop_str e pop_line enquanto a task faz push; varios pares por nucleo para que a task pare entre as duas filas */
+            const int total = 100000;
+            Task<int>[] consumidores = new Task<int>[4 * Environment.ProcessorCount];
+            for (int c = 0; c < consumidores.Length; c++)
+            {
+                fila_manager fila = new fila_manager();
+                Task produtor = Task.Factory.StartNew(() => { for (int i = 0; i < total; i++) fila.push("Total: " + i, i % 4); }, TaskCreationOptions.LongRunning);
+                consumidores[c] = Task.Factory.StartNew(() =>
+                {
+                    int recebidos = 0;
+                    while (recebidos < total && !(produtor.IsCompleted && fila.fila_str.IsEmpty))
+                    {
+                        string str = fila.pop_str();
+                        int line = fila.pop_line();
+                        if (str != "" && line != 0xFF && int.Parse(str.Substring(7)) % 4 == line)
+                            recebidos++;
+                    }
+                    return recebidos;
+                }, TaskCreationOptions.LongRunning);
+            }
+            foreach (Task<int> consumidor in consumidores)
+                Assert.Equal(total, await consumidor);
+        }
     }
 }
